@@ -10,8 +10,7 @@ public class AdjustMinMap : MonoBehaviour {
     void Awake () {
         // If several instances exist, the last one to wake overwrites this.
         minMap = gameObject;
-        float wScale = (float)Screen.width / 854.0f;//screen width was initially 854
-        float hScale = (float)Screen.height / 480.0f;//screen height was initially 480
+        float hScale = Screen.height / 480.0f;//screen height was initially 480
         rect.anchoredPosition = new Vector2(-4, -205 * hScale);
         // Both sides scale by height so the map stays square, e.g. 960 pixels high gives 354x354.
         rect.sizeDelta = new Vector2(177 * hScale, 177 * hScale);
