@@ -20,7 +20,6 @@ public class UnityAds : MonoBehaviour
     {
         unityads = this;
 
-        string gameId = UnityAds.gameId;
         Debug.Log(string.Format("Initialize Unity Ads using Game ID {0} with Test Mode {1}.", gameId, enableTestMode ? "enabled" : "disabled"));
 
         // Initialize Unity Ads.
