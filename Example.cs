@@ -6,7 +6,7 @@ Screen.width = int.Parse(args[0]);
 Screen.height = int.Parse(args[1]);
 var map = Example.LoadScene(int.Parse(args[2]));
 Console.WriteLine($"Mini map at {map.rect.anchoredPosition}, sized {map.rect.sizeDelta}");
-Console.WriteLine($"Video ad shown: {UnityAds.unityads.ShowAds()}, rewarded: {UnityAds.unityads.ShowRewordAd()}");
+Console.WriteLine($"Video ad shown: {UnityAds.unityads.ShowAds()}, rewarded: {UnityAds.unityads.ShowRewardAd()}");
 Console.WriteLine($"Message: {ShowMessage.msg.msgText.text}");
 Console.WriteLine($"Coins in store: {StoreFps1.storeScript.coinsText.text}, in play: {PlayUI.playUIScript.coinsText.text}");
 

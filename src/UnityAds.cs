@@ -47,7 +47,7 @@ public class UnityAds : MonoBehaviour
         }
     }
 
-    public bool ShowRewordAd()
+    public bool ShowRewardAd()
     {
 
         zoneId = "rewardedVideo";

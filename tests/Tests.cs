@@ -20,7 +20,7 @@ public class Tests
         Assert.IsTrue(UnityAds.unityads.ShowAds());
         Advertisement.isInitialized = false;
         Assert.IsFalse(UnityAds.unityads.ShowAds());
-        Assert.IsFalse(UnityAds.unityads.ShowRewordAd());
+        Assert.IsFalse(UnityAds.unityads.ShowRewardAd());
     }
 
     [TestMethod]
@@ -29,12 +29,12 @@ public class Tests
     public void FinishedRewardedVideoPaysOnLevelsLabel(int level)
     {
         Example.LoadScene(level);
-        Assert.IsTrue(UnityAds.unityads.ShowRewordAd());
+        Assert.IsTrue(UnityAds.unityads.ShowRewardAd());
         Assert.AreEqual("Get 5000 Coins!", ShowMessage.msg.msgText.text);
         var label = level == 0 ? StoreFps1.storeScript.coinsText : PlayUI.playUIScript.coinsText;
         Assert.AreEqual("5000", label.text);
         Advertisement.result = ShowResult.Skipped;
-        UnityAds.unityads.ShowRewordAd();
+        UnityAds.unityads.ShowRewardAd();
         Advertisement.result = ShowResult.Finished;
         Assert.AreEqual(5000, PlayerRManager.player.coins);
     }
