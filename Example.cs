@@ -2,9 +2,8 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-Screen.width = int.Parse(args[0]);
-Screen.height = int.Parse(args[1]);
-var map = Example.LoadScene(int.Parse(args[2]));
+Screen.height = int.Parse(args[0]);
+var map = Example.LoadScene(int.Parse(args[1]));
 Console.WriteLine($"Mini map at {map.rect.anchoredPosition}, sized {map.rect.sizeDelta}");
 Console.WriteLine($"Video ad shown: {UnityAds.unityads.ShowAds()}, rewarded: {UnityAds.unityads.ShowRewardAd()}");
 Console.WriteLine($"Message: {ShowMessage.msg.msgText.text}");

@@ -22,7 +22,7 @@ namespace UnityEngine
 
     public static class Application { public static int loadedLevel; }
 
-    public static class Screen { public static int width, height; }
+    public static class Screen { public static int height; }
 
     public record struct Vector2(float x, float y);
 
